@@ -140,6 +140,7 @@ namespace KenKenTyuPLUS260E
             this.Button1001.Size = new System.Drawing.Size(210, 80);
             this.Button1001.Text = "決定";
             this.Button1001.UseVisualStyleBackColor = false;
+            this.Button1001.Click += new System.EventHandler(this.Button1001_Click);
             // 
             // button1015, button1016: memo 1 and memo 2
             // 

@@ -364,6 +364,23 @@ namespace KenKenTyuPLUS260E
             label8.Focus();
         }
 
+        private void Button1001_Click(object sender, EventArgs e)
+        {
+            // Confirm and show: marks become called, the board and the operator's copies are
+            // written, the chime plays, the changed places blink and the board is captured.
+            decision_btn_Flag();
+            koushinTIME();
+            d_set_max();
+            d_set_wait();
+            operat_moji();
+            button_display_off();
+            diff = 0;
+            PlaySound();
+            BLKcounter = NumBlink * 2;
+            timer2.Start();
+            timer3.Start();
+        }
+
         private void decision_btn_Flag()
         {
             foreach (TabPage tp in TabControl1.TabPages)

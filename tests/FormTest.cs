@@ -47,6 +47,23 @@ namespace NumberBoard.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// Clicks the number buttons as the operator does, then 決定.
+        /// </summary>
+        protected static void Confirm(Form form, params int[] numbers)
+        {
+            foreach (int n in numbers)
+            {
+                Find<Button>(form, "button" + n).PerformClick();
+            }
+            Find<Button>(form, "Button1001").PerformClick();
+        }
+
+        protected static string Shown(DSPboardM1 board)
+        {
+            return board.textBox0.Text + "|" + board.textBox1.Text + "," + board.textBox2.Text + "," + board.textBox3.Text;
+        }
+
         protected static void Pump(Func<bool> until, int milliseconds = 5000)
         {
             Stopwatch watch = Stopwatch.StartNew();
