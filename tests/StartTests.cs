@@ -18,7 +18,7 @@ namespace NumberBoard.Tests
             {
                 Assert.Equal(n <= 5 ? Color.Salmon : Color.AliceBlue, Find<Button>(form, "button" + n).BackColor);
             }
-            Assert.Equal("", Board.textBox0.Text + Board.textBox1.Text + Board.textBox2.Text + Board.textBox3.Text);
+            Assert.Equal("|,,", Shown(Board));
             Assert.Equal(Color.DarkGreen, Board.BackColor);
             Assert.Equal(Color.DarkGreen, Board.textBox0.BackColor);
         }
