@@ -665,7 +665,9 @@ namespace KenKenTyuPLUS260E
         public void sound_Play(string fileName)
         {
             // A new output device and reader are created on every play. sound_Stop releases the
-            // previous device only while it is still playing.
+            // previous ones only while they are still playing, so a finished play is released here.
+            outputDevice?.Dispose();
+            audioFile?.Dispose();
             outputDevice = new WaveOutEvent();
 
             audioFile = new AudioFileReader(fileName);
@@ -684,6 +686,7 @@ namespace KenKenTyuPLUS260E
                         outputDevice.Stop();
                         outputDevice.Dispose();
                         outputDevice = null;
+                        audioFile.Dispose();
                         audioFile = null;
                     }
                     catch (Exception)
