@@ -84,7 +84,10 @@ namespace KenKenTyuPLUS260E
                     button.Text = n.ToString();
                     button.Click += new System.EventHandler(this.Buttons_Click);
                     tabPage.Controls.Add(button);
-                    this.button1000 = button;
+                    if (n == 1000)
+                    {
+                        this.button1000 = button;
+                    }
                 }
                 this.TabControl1.TabPages.Add(tabPage);
             }
