@@ -842,18 +842,18 @@ namespace KenKenTyuPLUS260E
         private void Secondary_Num_Capture()
         {
             Screen SecondaryScreen = Screen.AllScreens[1];
-            // These hold the screen origin and size. The origin is used as the copy source, so a
-            // screen placed at negative coordinates is still captured correctly.
-            int screenWidth = SecondaryScreen.Bounds.X;
-            int screenHeight = SecondaryScreen.Bounds.Y;
-            int screenPRWidth = SecondaryScreen.Bounds.Width;
-            int screenPRHeight = SecondaryScreen.Bounds.Height;
+            // The origin is used as the copy source, so a screen placed at negative coordinates is
+            // still captured correctly.
+            int screenLeft = SecondaryScreen.Bounds.X;
+            int screenTop = SecondaryScreen.Bounds.Y;
+            int screenWidth = SecondaryScreen.Bounds.Width;
+            int screenHeight = SecondaryScreen.Bounds.Height;
 
-            using (Bitmap bmp = new Bitmap(screenPRWidth, screenPRHeight))
+            using (Bitmap bmp = new Bitmap(screenWidth, screenHeight))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
-                    g.CopyFromScreen(new System.Drawing.Point(screenWidth, screenHeight), new System.Drawing.Point(0, 0), bmp.Size);
+                    g.CopyFromScreen(new System.Drawing.Point(screenLeft, screenTop), new System.Drawing.Point(0, 0), bmp.Size);
                     g.Dispose();
 
                     string exePath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
@@ -891,15 +891,15 @@ namespace KenKenTyuPLUS260E
         private void Primary_Num_Capture()
         {
             Screen PrimaryScreen = Screen.AllScreens[0];
-            int screenWidth = PrimaryScreen.Bounds.X;
-            int screenHeight = PrimaryScreen.Bounds.Y;
-            int screenPRWidth = PrimaryScreen.Bounds.Width;
-            int screenPRHeight = PrimaryScreen.Bounds.Height;
-            using (Bitmap bmp = new Bitmap(screenPRWidth, screenPRHeight))
+            int screenLeft = PrimaryScreen.Bounds.X;
+            int screenTop = PrimaryScreen.Bounds.Y;
+            int screenWidth = PrimaryScreen.Bounds.Width;
+            int screenHeight = PrimaryScreen.Bounds.Height;
+            using (Bitmap bmp = new Bitmap(screenWidth, screenHeight))
             {
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
-                    g.CopyFromScreen(new System.Drawing.Point(screenWidth, screenHeight), new System.Drawing.Point(0, 0), bmp.Size);
+                    g.CopyFromScreen(new System.Drawing.Point(screenLeft, screenTop), new System.Drawing.Point(0, 0), bmp.Size);
                     g.Dispose();
 
                     string exePath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
