@@ -58,7 +58,6 @@ namespace KenKenTyuPLUS260E
             // then switched off below, because CaptureSelect never captures on one screen.
             if (iCount == 1)
             {
-                Screen PrimaryScreen = Screen.AllScreens[0];
             }
             else
             {
@@ -214,17 +213,17 @@ namespace KenKenTyuPLUS260E
         {
             if (resolution == 0)
             {
-                ControlName[0] = (formDSP.Controls["textBox0"]);
-                ControlName[1] = (formDSP.Controls["textBox1"]);
-                ControlName[2] = (formDSP.Controls["textBox2"]);
-                ControlName[3] = (formDSP.Controls["textBox3"]);
+                ControlName[0] = formDSP.Controls["textBox0"];
+                ControlName[1] = formDSP.Controls["textBox1"];
+                ControlName[2] = formDSP.Controls["textBox2"];
+                ControlName[3] = formDSP.Controls["textBox3"];
             }
             else
             {
-                ControlName[0] = (formDSP1280.Controls["textBox0"]);
-                ControlName[1] = (formDSP1280.Controls["textBox1"]);
-                ControlName[2] = (formDSP1280.Controls["textBox2"]);
-                ControlName[3] = (formDSP1280.Controls["textBox3"]);
+                ControlName[0] = formDSP1280.Controls["textBox0"];
+                ControlName[1] = formDSP1280.Controls["textBox1"];
+                ControlName[2] = formDSP1280.Controls["textBox2"];
+                ControlName[3] = formDSP1280.Controls["textBox3"];
             }
         }
 
@@ -301,7 +300,7 @@ namespace KenKenTyuPLUS260E
             mdata[10] = int.Parse(main_subline[28].Substring(101, 3));
             fSize1 = float.Parse(main_subline[28].Substring(110, 6));
             mText[1] = main_subline[28].Substring(0, 6);
-            mText[2] = main_subline[28].Substring(122, (main_subline[28].Substring(122).Length));
+            mText[2] = main_subline[28].Substring(122);
             mText[3] = main_subline[29].Substring(0);
             // "$|" in the settings file stands for a line break inside the memo text.
             mText[3] = mText[3].Replace("$|", "\r" + "\n");
@@ -318,7 +317,7 @@ namespace KenKenTyuPLUS260E
             mdata[20] = int.Parse(main_subline[30].Substring(101, 3));
             fSize2 = float.Parse(main_subline[30].Substring(110, 6));
             mText[4] = main_subline[30].Substring(0, 6);
-            mText[5] = main_subline[30].Substring(122, (main_subline[30].Substring(122).Length));
+            mText[5] = main_subline[30].Substring(122);
             mText[6] = main_subline[31].Substring(0);
             mText[6] = mText[6].Replace("$|", "\r" + "\n");
             // The memo windows reopen at startup only if they were saved as "opened".
@@ -442,7 +441,7 @@ namespace KenKenTyuPLUS260E
         {
             int[] a_num = new int[5];
             string string_over;
-            int B_num, Tsar, Warare;
+            int B_num;
 
             // 10001 marks an empty slot. It sorts after every real number, and it is later turned
             // into a blank display.
@@ -471,8 +470,7 @@ namespace KenKenTyuPLUS260E
             }
             // The overflow text is built before a_num[4] is replaced by the sentinel, so it
             // carries the fourth number with its offset.
-            Warare = a_num[4] + comb01 * 1000;
-            string_over = Warare.ToString();
+            string_over = (a_num[4] + comb01 * 1000).ToString();
             if (a_num[4] == 0)
             {
                 a_num[4] = 10001;
@@ -635,7 +633,7 @@ namespace KenKenTyuPLUS260E
                         break;
                     // This label is 11 characters to match the cut setting, while the file that is
                     // played is named sample.wav.
-                    case "sample ."+"wav":
+                    case "sample .wav":
                         sound_Stop();
                         sound_Play("sample.wav");
                         break;
